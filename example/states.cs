@@ -1,0 +1,3 @@
+#:project ../src
+foreach (var state in Enum.GetValues<AnaCps.Data.STATE>())
+    Console.WriteLine($"{(int)state} {state}");
